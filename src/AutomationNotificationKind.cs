@@ -1,0 +1,6 @@
+namespace System.Windows.Automation 
+{
+	public enum AutomationNotificationKind
+	{
+	}
+}
