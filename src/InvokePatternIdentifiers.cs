@@ -28,12 +28,12 @@ namespace System.Windows.Automation
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static object GetString(int id)
 		{
-			return null;
+			return l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(id);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static object RegisterPattern(AutomationIdentifierConstants.Patterns id, object name)
 		{
-			return null;
+			return AutomationPattern.Register(id, (string)name);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static bool IsInstanceAvailable()

@@ -44,12 +44,12 @@ namespace System.Windows.Automation
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static object RegisterPattern(AutomationIdentifierConstants.Patterns id, object name)
 		{
-			return null;
+			return AutomationPattern.Register(id, (string)name);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static object GetString(int id)
 		{
-			return null;
+			return l2vD8Fitdl8qSVEp19.mEqmoE9UxRmX9ogcto.qZdWvqGMnV(id);
 		}
 		/// <summary>
 		/// Returns object, so each caller above needs the explicit AutomationProperty cast.
@@ -57,7 +57,7 @@ namespace System.Windows.Automation
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static object RegisterProperty(AutomationIdentifierConstants.Properties id, object name)
 		{
-			return null;
+			return AutomationProperty.Register(id, (string)name);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static bool IsInstanceAvailable()
