@@ -7,12 +7,21 @@ namespace System.Windows.Automation
 	public class ElementNotAvailableException : SystemException
 	{
 		internal static ElementNotAvailableException instance;
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public ElementNotAvailableException()
+		{
+		}
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		protected ElementNotAvailableException(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
 		/// <summary>
 		/// Any state this exception needs across serialization must be written into info here.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
+			base.GetObjectData(info, context);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static bool IsInstanceAvailable()

@@ -20,11 +20,11 @@ namespace System.Windows.Automation
 		{
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public NoClickablePointException(string message)
+		public NoClickablePointException(string message) : base(message)
 		{
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public NoClickablePointException(string message, Exception innerException)
+		public NoClickablePointException(string message, Exception innerException) : base(message, innerException)
 		{
 		}
 		/// <summary>
@@ -32,7 +32,7 @@ namespace System.Windows.Automation
 		/// it must read back whatever GetObjectData writes.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected NoClickablePointException(SerializationInfo info, StreamingContext context)
+		protected NoClickablePointException(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 		/// <summary>
@@ -42,6 +42,7 @@ namespace System.Windows.Automation
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
+			base.GetObjectData(info, context);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static bool IsInstanceAvailable()

@@ -19,18 +19,18 @@ namespace System.Windows.Automation
 		{
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public ProxyAssemblyNotLoadedException(string message)
+		public ProxyAssemblyNotLoadedException(string message) : base(message)
 		{
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public ProxyAssemblyNotLoadedException(string message, Exception innerException)
+		public ProxyAssemblyNotLoadedException(string message, Exception innerException) : base(message, innerException)
 		{
 		}
 		/// <summary>
 		/// Deserialization constructor; it must read back exactly the values GetObjectData writes.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected ProxyAssemblyNotLoadedException(SerializationInfo info, StreamingContext context)
+		protected ProxyAssemblyNotLoadedException(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 		/// <summary>
@@ -40,6 +40,7 @@ namespace System.Windows.Automation
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
+			base.GetObjectData(info, context);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static bool IsInstanceAvailable()
