@@ -23,6 +23,14 @@ namespace System.Windows.Automation
 		private string displayString;
 		private string activityId;
 		internal static NotificationEventArgs instance;
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public NotificationEventArgs(AutomationNotificationKind notificationKind, AutomationNotificationProcessing notificationProcessing, string displayString, string activityId)
+		{
+			NotificationKind = notificationKind;
+			NotificationProcessing = notificationProcessing;
+			DisplayString = displayString;
+			ActivityId = activityId;
+		}
 		public AutomationNotificationKind NotificationKind
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
